@@ -1,0 +1,4 @@
+public static class State {
+
+	public static int ScreenWidth, ScreenHeight;
+}
