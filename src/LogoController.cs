@@ -21,7 +21,7 @@ public class LogoController : Process {
 		Resolution res = Screen.currentResolution;
 
 		State.ScreenWidth = res.width;
-		State.ScreenHeight = Screen.currentResolution.height;
+		State.ScreenHeight = res.height;
 
 		Record.Load();
 		Ui.setFont(font);
